@@ -385,20 +385,26 @@ namespace GenericHid
         private void buttonSceneRead_Click(object sender, EventArgs e)
         {
             for (int scene = 0; scene < 16; scene++)
+                ReadSceneLevel(scene, "checkBoxScene", "hScrollBarSceneLevel", "textBoxSetScene", SceneChecked);
+        }
+
+        /// <summary>
+        /// QUERY SCENE LEVEL into a scene's check box, bar and box: MASK unchecks it, a level checks it, no answer shows as such.
+        /// </summary>
+        private void ReadSceneLevel(int scene, string checkBoxName, string barName, string textBoxName, Action<int> sceneChecked)
+        {
+            int level = Command(0xB0 + scene);
+            CheckBox checkBox = Find<CheckBox>(checkBoxName + scene);
+            if (level == Mask)
+                checkBox.Checked = false;
+            else if (level >= 0)
             {
-                int level = Command(0xB0 + scene);
-                CheckBox checkBox = Find<CheckBox>("checkBoxScene" + scene);
-                if (level == Mask)
-                    checkBox.Checked = false;
-                else if (level >= 0)
-                {
-                    Find<HScrollBar>("hScrollBarSceneLevel" + scene).Value = level;
-                    checkBox.Checked = true;
-                }
-                SceneChecked(scene);
-                if (level < 0)
-                    Find<TextBox>("textBoxSetScene" + scene).Text = Answer(level);
+                Find<HScrollBar>(barName + scene).Value = level;
+                checkBox.Checked = true;
             }
+            sceneChecked(scene);
+            if (level < 0)
+                Find<TextBox>(textBoxName + scene).Text = Answer(level);
         }
 
         private void checkBoxScene0_CheckedChanged(object sender, EventArgs e) { SceneChecked(0); }
@@ -592,18 +598,7 @@ namespace GenericHid
         {
             for (int scene = 0; scene < 16; scene++)
             {
-                int level = Command(0xB0 + scene);
-                CheckBox checkBox = Find<CheckBox>("checkBoxColorScene" + scene);
-                if (level == Mask)
-                    checkBox.Checked = false;
-                else if (level >= 0)
-                {
-                    Find<HScrollBar>("hScrollBarSetColorSceneLevel" + scene).Value = level;
-                    checkBox.Checked = true;
-                }
-                ColorSceneChecked(scene);
-                if (level < 0)
-                    Find<TextBox>("textBoxSetColorSceneLevel" + scene).Text = Answer(level);
+                ReadSceneLevel(scene, "checkBoxColorScene", "hScrollBarSetColorSceneLevel", "textBoxSetColorSceneLevel", ColorSceneChecked);
                 Find<ComboBox>("comboBoxSetColorSceneCCT" + scene).Text = Kelvin(ColourValue(226));
             }
         }
