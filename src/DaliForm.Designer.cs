@@ -698,7 +698,6 @@ namespace GenericHid
 
         #endregion
 
-        //TabPage InitializeComponentPart2
         private void InitializeComponentPart2()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DaliForm));

@@ -7,10 +7,6 @@ namespace GenericHid
 
     public partial class DaliForm : Form
     {
-        //---------------------------------------------------------------
-        //------------------------Widget---------------------------------
-        //---------------------------------------------------------------
-        //***************************************************************
         private void InitializeComponentPart4()
         {
             textBoxSetScene0.Margin = new Padding(3, 2, 3, 2);
@@ -367,9 +363,6 @@ namespace GenericHid
             tabGoup.Controls.Add(this.checkBoxGroup10);
             tabGoup.Controls.Add(this.checkBoxGroup12);
             tabGoup.Controls.Add(this.checkBoxGroup11);
-            //------------
-            //tabGroup
-            //------------
             tabGoup.Location = new Point(4, 29);
             tabGoup.Margin = new Padding(3, 2, 3, 2);
             tabGoup.Name = "tabGoup";
